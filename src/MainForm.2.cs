@@ -682,7 +682,7 @@ namespace Microsoft.Samples.SerialTest
 
         private void toolStripButton4_Click(object sender, EventArgs e)
         {
-            ler_prog_click();
+            ler_tipo_versao_click();
         }
 
         private void abrirToolStripMenuItem_Click(object sender, EventArgs e)
@@ -697,11 +697,40 @@ namespace Microsoft.Samples.SerialTest
 
         private void leToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ler_prog_click();
+            ler_tipo_versao_click();
         }
 
         private void toolStripButton5_Click(object sender, EventArgs e)
         {
+            richTextBox_anotacoes_config.Visible = true;
+            button_fechar_anotacoes_config.Visible = true;
+        }
+
+        private void instrucoesToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            using (InstructionsDlg instrucoes = new InstructionsDlg(null))
+                instrucoes.ShowDialog(this);
+        }
+
+        private void button_coseno_fi_Click(object sender, EventArgs e)
+        {
+            perfil_coseno_fi_troca();
+            grafico_pc(perfil_buffer, 960, maior_corrente_float, maior_tensao_float, perfil_tipo);
+        }
+
+        private void button_eventos_de_corrente_Click(object sender, EventArgs e)
+        {
+            grafico_eventos(eventos_buffer, QUANTIDADE_PONTOS_EVENTOS, 'I');
+        }
+
+        private void button_eventos_de_tensao_Click(object sender, EventArgs e)
+        {
+            grafico_eventos(eventos_buffer, QUANTIDADE_PONTOS_EVENTOS, 'V');
+        }
+
+        private void button_eventos_de_frequencia_Click(object sender, EventArgs e)
+        {
+            grafico_eventos(eventos_buffer, QUANTIDADE_PONTOS_EVENTOS, 'F');
         }
 
         private void gravarToolStripMenuItem1_Click(object sender, EventArgs e)

@@ -169,7 +169,7 @@ namespace Microsoft.Samples.SerialTest
 		    for (i = 0; i < 71; i++)
 		    {
 		        tmp1 = i * 2;
-		        if ((SEGUNDOS_POR_ANO[tmp1 + 1] == time_hi) && (SEGUNDOS_POR_ANO[tmp1] >= time_lo) || (SEGUNDOS_POR_ANO[tmp1 + 1] > time_hi))
+		        if ((SEGUNDOS_POR_ANO[tmp1 + 1] == time_hi) && (SEGUNDOS_POR_ANO[tmp1] > time_lo) || (SEGUNDOS_POR_ANO[tmp1 + 1] > time_hi))
 		        {
 		            i--;
 		            tmp1 = i * 2;
@@ -195,7 +195,7 @@ namespace Microsoft.Samples.SerialTest
 			    for (i = 0; i < 13; i++)
 			    {
 			        tmp1 = i * 2;
-			        if ((SEG_NO_ANO_BIS[tmp1 + 1] == time_hi) && (SEG_NO_ANO_BIS[tmp1] >= time_lo) || (SEG_NO_ANO_BIS[tmp1 + 1] > time_hi))
+			        if ((SEG_NO_ANO_BIS[tmp1 + 1] == time_hi) && (SEG_NO_ANO_BIS[tmp1] > time_lo) || (SEG_NO_ANO_BIS[tmp1 + 1] > time_hi))
 			        {
 			            i--;
 			            tmp1 = i * 2;
@@ -218,7 +218,7 @@ namespace Microsoft.Samples.SerialTest
 		        for (i = 0; i < 13; i++)
 		        {
 		            tmp1 = i * 2;
-		            if ((SEG_NO_ANO[tmp1 + 1] == time_hi) && (SEG_NO_ANO[tmp1] >= time_lo) || (SEG_NO_ANO[tmp1 + 1] > time_hi))
+		            if ((SEG_NO_ANO[tmp1 + 1] == time_hi) && (SEG_NO_ANO[tmp1] > time_lo) || (SEG_NO_ANO[tmp1 + 1] > time_hi))
 		            {
 		                i--;
 		                tmp1 = i * 2;
@@ -239,7 +239,7 @@ namespace Microsoft.Samples.SerialTest
 		    for (i = 0; i < 32; i++)
 		    {
 		        tmp1 = i * 2;
-		        if ((SEG_NO_DIA[tmp1 + 1] == time_hi) && (SEG_NO_DIA[tmp1] >= time_lo) || (SEG_NO_DIA[tmp1 + 1] > time_hi))
+		        if ((SEG_NO_DIA[tmp1 + 1] == time_hi) && (SEG_NO_DIA[tmp1] > time_lo) || (SEG_NO_DIA[tmp1 + 1] > time_hi))
 		        {
 		            i--;
 		            tmp1 = i * 2;
@@ -260,7 +260,7 @@ namespace Microsoft.Samples.SerialTest
 		    for (i = 0; i < 25; i++)
 		    {
 		        tmp1 = i * 2;
-		        if ((SEG_NA_HORA[tmp1 + 1] == time_hi) && (SEG_NA_HORA[tmp1] >= time_lo) || (SEG_NA_HORA[tmp1 + 1] > time_hi))
+		        if ((SEG_NA_HORA[tmp1 + 1] == time_hi) && (SEG_NA_HORA[tmp1] > time_lo) || (SEG_NA_HORA[tmp1 + 1] > time_hi))
 		        {
 		            i--;
 		            tmp1 = i * 2;

@@ -401,20 +401,32 @@ namespace Microsoft.Samples.SerialTest
 
         /// <summary>
         /// Monta em work_txt o cabeçalho do perfil e uma linha por registro com a data, a hora e
-        /// os valores como a leitura do cursor os mostra.
+        /// os valores nas escalas da leitura do cursor: correntes x RTC / 2, tensões x 2 RTP e
+        /// cos fi / 16384.
         /// </summary>
         private void add_perfil_txt_void()
         {
             System.Text.StringBuilder txt = new System.Text.StringBuilder(richTextBox_perfil.Text);
-            txt.Append("\r\nRegistro\tData\tHora\t" + label_ia_grafico.Text + "\t" + label_ib_grafico.Text + "\t" + label_ic_grafico.Text + "\t"
-                + label_id_grafico.Text + "\t" + label_va_grafico.Text + "\t" + label_vb_grafico.Text + "\t" + label_vc_grafico.Text + "\r\n");
-            for (int i = 0; i < 960; i++)
+            txt.Append("\r\nRegistro\tData\tHora\tIA\tIB\tIC\tIN\tVA\tVB\tVC\tcos fi A\tcos fi B\tcos fi C\r\n");
+            for (int r = 0; r < 960; r++)
             {
-                mouse_x = i - 1;
-                panelFunctionDiagram_Atualiza_Medidas();
-                txt.Append(label_coordenada_x.Text + "\t" + data_txt + "\t" + label_hora.Text + "\t" + maskedTextBox_IA.Text + "\t"
-                    + maskedTextBox_IB.Text + "\t" + maskedTextBox_IC.Text + "\t" + maskedTextBox_ID.Text + "\t"
-                    + maskedTextBox_VA.Text + "\t" + maskedTextBox_VB.Text + "\t" + maskedTextBox_VC.Text + "\r\n");
+                time_tic_dnp = 0;
+                for (int b = 5; b >= 0; b--)
+                    time_tic_dnp = (time_tic_dnp << 8) + perfil_buffer[r * 32 + b];
+                TIME_DNP_PARA_BCD();
+                txt.AppendFormat("{0}\t{1:00}/{2:00}/{3}\t{4:00}:{5:00}:{6:00}.{7}{8}{9}", r + 1, buffer_rel[2], buffer_rel[1], buffer_rel[0] + 2000,
+                    buffer_rel[3], buffer_rel[4], buffer_rel[5], buffer_rel[6], buffer_rel[7], buffer_rel[8]);
+                for (int b = 6; b < 20; b += 2)
+                {
+                    convert_data_to_string1((perfil_buffer[r * 32 + b + 1] + perfil_buffer[r * 32 + b] / 256f) * (b < 14 ? rtc_float / 2 : rtp_float * 2));
+                    txt.Append("\t" + tmp_string);
+                }
+                for (int b = 22; b < 28; b += 2)
+                {
+                    convert_data_to_string1((short)(perfil_buffer[r * 32 + b + 1] * 256 + perfil_buffer[r * 32 + b]) / 16384f);
+                    txt.Append("\t" + tmp_string);
+                }
+                txt.Append("\r\n");
             }
             work_txt = txt.ToString();
         }
