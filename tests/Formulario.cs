@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Samples.SerialTest;
+using Xunit;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -111,8 +112,28 @@ namespace URP1439TU.Tests
             timer.Start();
         }
 
+        /// <summary>
+        /// Faz o papel do timerMain até a condição valer: cada tick que envia um pedido espera a
+        /// resposta chegar ao receiveBuffer antes do tick seguinte, que a trata.
+        /// </summary>
+        public void Conversar(Func<bool> terminou, int segundos = 60)
+        {
+            DateTime limite = DateTime.Now.AddSeconds(segundos);
+            while (!terminou())
+            {
+                Assert.True(DateTime.Now < limite, "sem resposta do relé a tempo");
+                Serial_modbus modbus = Campo<Serial_modbus>("modbus");
+                bool resposta = modbus != null && modbus.receiveBuffer[0] == 0xA5;
+                Evento("timerMain_Tick");
+                DateTime espera = DateTime.Now.AddSeconds(2);
+                while (!resposta && modbus != null && modbus.IsOpen && modbus.receiveBuffer[0] != 0xA5 && DateTime.Now < espera)
+                    System.Threading.Thread.Sleep(1);
+            }
+        }
+
         public void Dispose()
         {
+            if (!Form.IsDisposed) Form.Close();
             if (!Form.IsDisposed) Form.Dispose();
             Environment.CurrentDirectory = anterior;
         }

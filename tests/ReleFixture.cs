@@ -1,0 +1,34 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+
+namespace URP1439TU.Tests
+{
+    /// <summary>
+    /// O substituto do relé atrás de um pseudoterminal do socat ligado em /dev/ttyUSBn, que a lista
+    /// de portas do programa mostra. Argumentos: endereço na rede e tipo do relé (hex).
+    /// </summary>
+    public class Rele : IDisposable
+    {
+        public readonly string Porta;
+        readonly Process socat;
+
+        public Rele() : this("/dev/ttyUSB9", "") { }
+
+        internal Rele(string porta, string argumentos)
+        {
+            Porta = porta;
+            string rele = Environment.GetEnvironmentVariable("URP1439TU_RELE");
+            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + porta + " EXEC:\"mono " + rele + (argumentos.Length > 0 ? " " + argumentos : "") + "\"") { UseShellExecute = false });
+            for (int i = 0; i < 100 && !File.Exists(porta); i++) Thread.Sleep(50);
+            Thread.Sleep(500);
+        }
+
+        public void Dispose()
+        {
+            if (!socat.HasExited) socat.Kill();
+            socat.WaitForExit();
+        }
+    }
+}
