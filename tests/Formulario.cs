@@ -103,7 +103,7 @@ namespace URP1439TU.Tests
             timer.Interval = 100;
             timer.Tick += delegate
             {
-                Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f is CommonDialog == false && f.GetType().FullName.StartsWith("System.Windows.Forms.CommonDialog"));
+                Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().FullName.StartsWith("System.Windows.Forms.CommonDialog"));
                 if (dialogo == null) return;
                 timer.Dispose();
                 dialogo.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAt(1).Text = arquivo;

@@ -174,6 +174,21 @@ namespace URP1439TU.Tests
                 Assert.Equal("220", Controle<MaskedTextBox>(f, "maskedTextBox_IA").Text);
                 Assert.Equal("1 de Março de 2008", Controle<Label>(f, "label_dia").Text);
                 Assert.Equal("10:00:00.250", Controle<Label>(f, "label_hora").Text);
+
+                byte[] amostra = File.ReadAllBytes(f.Arquivo("Eventos\\inversao_fase_2008_01_08_mala.rev"));
+                Array.Copy(amostra, 4, f.Campo<byte[]>("eventos_buffer"), 0, 2048);
+                f.Evento("button_eventos_de_corrente_Click");
+                f.Definir("mouse_x", 250);                                  // evento (250 - 200) / 10 = 5
+                f.Chamar("panelFunctionDiagram_Atualiza_Medidas");
+                f.Chamar("panelFunctionDiagram_MouseClick", f.Form, null);
+                Assert.Equal(new Point(250, 0), Controle<PictureBox>(f, "pictureBox4").Location);
+                f.Definir("mouse_x", 300);
+                f.Chamar("panelFunctionDiagram_Atualiza_Medidas");
+                Assert.Equal("186250 mS", Controle<Label>(f, "label_delta_time").Text);   // 5 eventos de 37,25 s
+                f.Chamar("panelFunctionDiagram_MouseClick", f.Form, null);
+                f.Definir("mouse_x", 400);
+                f.Chamar("panelFunctionDiagram_Atualiza_Medidas");
+                Assert.Equal(new Point(300, 0), Controle<PictureBox>(f, "pictureBox3").Location);
             }
         }
 
