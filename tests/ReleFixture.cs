@@ -25,9 +25,10 @@ namespace URP1439TU.Tests
             Thread.Sleep(500);
         }
 
+        /// <summary>SIGTERM, para o socat apagar o link da porta ao sair.</summary>
         public void Dispose()
         {
-            if (!socat.HasExited) socat.Kill();
+            if (!socat.HasExited) Process.Start("kill", socat.Id.ToString()).WaitForExit();
             socat.WaitForExit();
         }
     }
