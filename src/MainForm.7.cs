@@ -413,7 +413,11 @@ namespace Microsoft.Samples.SerialTest
                 time_tic_dnp = 0;
                 for (int b = 5; b >= 0; b--)
                     time_tic_dnp = (time_tic_dnp << 8) + perfil_buffer[r * 32 + b];
-                TIME_DNP_PARA_BCD();
+                // mesma faixa que a leitura do cursor decodifica (2000 a 2068); fora dela, registro vazio
+                if ((time_tic_dnp / 1000) > 946684800 && (time_tic_dnp / 1000) < 3124224000)
+                    TIME_DNP_PARA_BCD();
+                else
+                    Array.Clear(buffer_rel, 0, buffer_rel.Length);
                 txt.AppendFormat("{0}\t{1:00}/{2:00}/{3}\t{4:00}:{5:00}:{6:00}.{7}{8}{9}", r + 1, buffer_rel[2], buffer_rel[1], buffer_rel[0] + 2000,
                     buffer_rel[3], buffer_rel[4], buffer_rel[5], buffer_rel[6], buffer_rel[7], buffer_rel[8]);
                 for (int b = 6; b < 20; b += 2)

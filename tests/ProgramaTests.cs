@@ -155,6 +155,13 @@ namespace URP1439TU.Tests
                 Assert.Equal(960, linhas.Count(l => l.Contains("/12/2007\t")));
                 Assert.Equal("0.919", primeiro.Split('\t')[10]);
             }
+            using (Formulario f = new Formulario())                       // perfil vazio: registros sem data
+            {
+                string vazio = Path.Combine(f.Pasta, "vazio.rpc");
+                Formulario.ResponderDialogo(vazio);
+                f.Evento("gravar_arquivo_pc_Click");
+                Assert.Contains("960\t00/00/2000\t00:00:00.000\t0\t", File.ReadAllText(Path.Combine(f.Pasta, "vazio.txt")));
+            }
         }
 
         [Fact]
