@@ -108,7 +108,7 @@ Caso éste programa de computador ainda não tenha sido instalado DÊ CLIQUE NO 
 
     /// <summary>
     /// Closing only hides the dialog, so the same instance can be shown again; it is really closed
-    /// only when the MDI parent is closing.
+    /// only when the MDI parent or the owner (the main window that shows it) is closing.
     /// </summary>
     protected override void OnFormClosing (FormClosingEventArgs e)
     {
@@ -116,7 +116,7 @@ Caso éste programa de computador ainda não tenha sido instalado DÊ CLIQUE NO 
 
         // Any other close reason, including the title-bar button, is cancelled and turned into a
         // hide.
-        if (e.CloseReason != CloseReason.MdiFormClosing) {
+        if (e.CloseReason != CloseReason.MdiFormClosing && e.CloseReason != CloseReason.FormOwnerClosing) {
             e.Cancel = true;
             this.Visible = false;
         }

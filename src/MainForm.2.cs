@@ -708,8 +708,8 @@ namespace Microsoft.Samples.SerialTest
 
         private void instrucoesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            using (InstructionsDlg instrucoes = new InstructionsDlg(null))
-                instrucoes.ShowDialog(this);
+            if (instrucoes == null) instrucoes = new InstructionsDlg(null);
+            instrucoes.Show(this);
         }
 
         private void button_coseno_fi_Click(object sender, EventArgs e)

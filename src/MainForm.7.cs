@@ -47,6 +47,7 @@ namespace Microsoft.Samples.SerialTest
         bool perfil_pre_leitura_config;
         bool oscilo_pre_leitura_config;
         bool eventos_pre_leitura_config;
+        InstructionsDlg instrucoes;                 // uma só: o Fechar a esconde e o menu a mostra de novo
 
         // termo de responsabilidade e barra de estado
         bool aceito;

@@ -200,6 +200,25 @@ namespace URP1439TU.Tests
         }
 
         [Fact]
+        public void Instrucoes_fechadas_pelo_seu_botao_deixam_a_janela_principal_em_uso()
+        {
+            using (Formulario f = new Formulario())
+            {
+                f.Evento("instrucoesToolStripMenuItem_Click");
+                InstructionsDlg instrucoes = f.Campo<InstructionsDlg>("instrucoes");
+                Assert.True(instrucoes.Visible);
+                ((Button)instrucoes.CancelButton).PerformClick();
+                Assert.False(instrucoes.Visible);
+                Assert.True(f.Form.Enabled);
+                f.Evento("instrucoesToolStripMenuItem_Click");
+                Assert.Same(instrucoes, f.Campo<InstructionsDlg>("instrucoes"));
+                Assert.True(instrucoes.Visible);
+                f.Evento("buttonExit_Click");
+                Assert.True(f.Form.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void CRC_de_um_quadro_Modbus_conhecido_sai_com_o_byte_baixo_primeiro()
         {
             byte[] quadro = { 0x01, 0x03, 0x00, 0x00, 0x00, 0x0A };
