@@ -208,6 +208,17 @@ namespace Microsoft.Samples.SerialTest
                     // request repeats unless the reply handler chose a new one.
                     modbus.receiveBuffer[0] = 0x5A; //limpa comando recebido pois nao existe os dois simultaneamente
                 }
+                else if (modbus.TimedOut) // nenhuma resposta no tempo de retransmissão x tentativas: avisa e para em vez de enviar de novo
+                {
+                    desconectar();
+                    lendo_perfil_oscilo_eventos = false;
+                    oscilo_pre_leitura_config = false;
+                    eventos_pre_leitura_config = false;
+                    perfil_pre_leitura_config = false;
+                    medidas_pre_leitura_config = false;
+                    textBox11.Text = "Serial COM ou Endereço na rede selecionados não respondem";
+                    CloseConnection();
+                }
                 else // if (modbus.receiveBuffer[0] != 0xA5)
                 {
                     byte cmd = modbus.receiveBuffer[1];
@@ -256,9 +267,8 @@ namespace Microsoft.Samples.SerialTest
                             break;
                     }
                 }
-                // send_ok is false after a communication timeout, and that also covers a port that
-                // opened with no device answering. Without this check the cycle would keep
-                // repeating the same request.
+                // send_ok is false when the write to the port failed. A device that does not answer
+                // is caught by TimedOut above, before the request would be sent again.
                 if (!modbus.send_ok) desconectar();  // Mesmo conectado sem driver, as variáveis de comunicação não terão alteradas, e no timeout da comunicação o send_ok será false
             }
         }
@@ -732,6 +742,8 @@ namespace Microsoft.Samples.SerialTest
             }
             else
             {
+                desconectar();
+                CloseConnection();
                 tabControl1.SelectedTab = this.tabPage17;
                 textBox11.Text = "Identificador não corresponde ao " + Produto_text;
                 lendo_perfil_oscilo_eventos = false;
@@ -868,6 +880,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 config_text_default();
                 desconectar();
+                CloseConnection();
             }
         }
 

@@ -583,6 +583,7 @@ namespace Microsoft.Samples.SerialTest
                 if (com.IsOpen)
                 {
                     com.Close();
+                    CloseThreads();     // a Read still waiting in the old thread would take the reply meant for the port opened next
                     disposed = true;
                 }
 

@@ -106,6 +106,7 @@ namespace URP1439TU.Tests
         {
             using (Formulario f = Conectar(rele))
             {
+                LerAjustes(f);                                                // o comando sai depois de uma leitura dos ajustes
                 Label disjuntor = f.Campo<Label>("label_aberto_fechado");
                 f.Campo<CheckBox>("checkBox_coil47").Checked = true;
                 f.Conversar(() => disjuntor.Text == "DISJUNTOR ABERTO");
@@ -113,6 +114,29 @@ namespace URP1439TU.Tests
                 f.Conversar(() => !f.Campo<Serial_modbus>("modbus").IsOpen);
                 f.Campo<CheckBox>("checkBox_coil47").Checked = false;
                 f.Conversar(() => disjuntor.Text == "DISJUNTOR FECHADO");
+            }
+        }
+
+        [Fact]
+        public void Endereco_fora_da_faixa_mostra_ERRO_e_rele_que_nao_responde_e_avisado()
+        {
+            using (Formulario f = Conectar(rele))
+            {
+                MaskedTextBox endereco = f.Campo<MaskedTextBox>("maskedTextBox_endereco_rede");
+                foreach (string errado in new[] { "248", "x" })
+                {
+                    endereco.Text = errado;
+                    f.Evento("maskedTextBox_endereco_rede_TypeValidationCompleted");
+                    Assert.Equal("ERRO", endereco.Text);
+                    Assert.Equal(1, f.Campo<byte>("rele_address"));
+                }
+                endereco.Text = "2";                                          // o relé está no endereço 1
+                f.Evento("maskedTextBox_endereco_rede_TypeValidationCompleted");
+                f.Evento("ler_config_icone_click");
+                TextBox estado = f.Campo<TextBox>("textBox11");
+                f.Conversar(() => estado.Text == "Serial COM ou Endereço na rede selecionados não respondem", 20);
+                Assert.True(Parado(f));
+                Assert.False(f.Campo<Serial_modbus>("modbus").IsOpen);
             }
         }
 
@@ -183,6 +207,7 @@ namespace URP1439TU.Tests
                 f.Conversar(() => f.Campo<TextBox>("textBox11").Text.StartsWith("Identificador"));
                 Assert.Equal("Identificador não corresponde ao URP1439TU", f.Campo<TextBox>("textBox11").Text);
                 Assert.False(f.Campo<bool>("rele_lido"));
+                Assert.False(f.Campo<Serial_modbus>("modbus").IsOpen);
             }
         }
     }
