@@ -28,13 +28,12 @@ public class InstructionsDlg : System.Windows.Forms.Form
     /// </summary>
     public InstructionsDlg (Image img)
     {
-        // The Image argument is never used; the picture box is left without an image by this
-        // constructor.
         Trace.WriteLine (2, "Enter InstructionsDlg c'tor", "SamplesTrace");
         //
         // Required for Windows Form Designer support
         //
         InitializeComponent();
+        picture.Image = img;
         Trace.WriteLine (4, "Exit InstructionsDlg c'tor", "SamplesTrace");
     } // InstructionsDlg ()
 
@@ -108,15 +107,15 @@ Caso éste programa de computador ainda não tenha sido instalado DÊ CLIQUE NO 
 
     /// <summary>
     /// Closing only hides the dialog, so the same instance can be shown again; it is really closed
-    /// only when the MDI parent or the owner (the main window that shows it) is closing.
+    /// when the MDI parent or the owner (the main window that shows it) is closing, the
+    /// application exits or the system shuts down.
     /// </summary>
     protected override void OnFormClosing (FormClosingEventArgs e)
     {
         Trace.WriteLine (2, "Enter OnFormClosing: e.CloseReason="+e.CloseReason, "SamplesTrace");
 
-        // Any other close reason, including the title-bar button, is cancelled and turned into a
-        // hide.
-        if (e.CloseReason != CloseReason.MdiFormClosing && e.CloseReason != CloseReason.FormOwnerClosing) {
+        // Only the user's close, the title-bar button, is cancelled and turned into a hide.
+        if (e.CloseReason == CloseReason.UserClosing) {
             e.Cancel = true;
             this.Visible = false;
         }

@@ -767,8 +767,8 @@ namespace Microsoft.Samples.SerialTest
                 //grava config
                 Array.Copy(SerialURP1439TU.Properties.Resources.URP1439TU_fabrica, work_buffer, 101);
 
-                // CreateNew throws IOException if the file already exists. A leftover sample file
-                // therefore stops creation of all the files after it.
+                // The config file is known to be missing here. The sample files use Create, so a
+                // leftover one is rewritten and the files after it are still made.
                 System.IO.FileStream file_cfg_exist = new System.IO.FileStream(path_config, System.IO.FileMode.CreateNew);
                 System.IO.BinaryWriter w_cfg_exist = new System.IO.BinaryWriter(file_cfg_exist);
 
@@ -785,7 +785,7 @@ namespace Microsoft.Samples.SerialTest
                 // work_buffer is reused for each file. Only the first N bytes written belong to
                 // the current resource.
                 Array.Copy(SerialURP1439TU.Properties.Resources.inversao_fase_2008_01_08, work_buffer, 12389);
-                System.IO.FileStream file_osc1_exist = new System.IO.FileStream(path_oscilo1, System.IO.FileMode.CreateNew);
+                System.IO.FileStream file_osc1_exist = new System.IO.FileStream(path_oscilo1, System.IO.FileMode.Create);
                 System.IO.BinaryWriter w_osc1_exist = new System.IO.BinaryWriter(file_osc1_exist);
                 for (i = 0; i < 12389; i++)
                 {
@@ -795,7 +795,7 @@ namespace Microsoft.Samples.SerialTest
                 file_osc1_exist.Close();
 
                 Array.Copy(SerialURP1439TU.Properties.Resources.sobrecorrente_46A, work_buffer, 12389);
-                System.IO.FileStream file_osc2_exist = new System.IO.FileStream(path_oscilo2, System.IO.FileMode.CreateNew);
+                System.IO.FileStream file_osc2_exist = new System.IO.FileStream(path_oscilo2, System.IO.FileMode.Create);
                 System.IO.BinaryWriter w_osc2_exist = new System.IO.BinaryWriter(file_osc2_exist);
                 for (i = 0; i < 12389; i++)
                 {
@@ -807,7 +807,7 @@ namespace Microsoft.Samples.SerialTest
 
                 Array.Copy(SerialURP1439TU.Properties.Resources.inversao_fase_2008_01_08_mala, work_buffer, 2149);
 
-                System.IO.FileStream file_eventos1_exist = new System.IO.FileStream(path_eventos1, System.IO.FileMode.CreateNew);
+                System.IO.FileStream file_eventos1_exist = new System.IO.FileStream(path_eventos1, System.IO.FileMode.Create);
                 System.IO.BinaryWriter w_eventos1_exist = new System.IO.BinaryWriter(file_eventos1_exist);
                 for (i = 0; i < 2149; i++)
                 {
@@ -817,7 +817,7 @@ namespace Microsoft.Samples.SerialTest
                 file_eventos1_exist.Close();
 
                 Array.Copy(SerialURP1439TU.Properties.Resources.ANSI_79_27_59_50_47_2008_01_11_mala, work_buffer, 2149);
-                System.IO.FileStream file_eventos2_exist = new System.IO.FileStream(path_eventos2, System.IO.FileMode.CreateNew);
+                System.IO.FileStream file_eventos2_exist = new System.IO.FileStream(path_eventos2, System.IO.FileMode.Create);
                 System.IO.BinaryWriter w_eventos2_exist = new System.IO.BinaryWriter(file_eventos2_exist);
                 for (i = 0; i < 2149; i++)
                 {
@@ -828,7 +828,7 @@ namespace Microsoft.Samples.SerialTest
 
 
                 Array.Copy(SerialURP1439TU.Properties.Resources.perfil_2007_12_13, work_buffer, 30821);
-                System.IO.FileStream file_perfil1_exist = new System.IO.FileStream(path_perfil1, System.IO.FileMode.CreateNew);
+                System.IO.FileStream file_perfil1_exist = new System.IO.FileStream(path_perfil1, System.IO.FileMode.Create);
                 System.IO.BinaryWriter w_perfil1_exist = new System.IO.BinaryWriter(file_perfil1_exist);
                 for (i = 0; i < 30821; i++)
                 {

@@ -803,7 +803,7 @@ namespace Microsoft.Samples.SerialTest
 		                    // coeficiente_corrente for currents and coeficiente_tensao for
 		                    // voltages.
 		                    float_value = ((float)((work_buffer[mouse_x * 32 + 7] * 256) + work_buffer[mouse_x * 32 + 6]));
-		                    if (float_value > 32768)
+		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
                             // On relay versions up to 2.11 the IA sample still carries an offset,
                             // removed before scaling; the other channels are not corrected.
@@ -833,7 +833,7 @@ namespace Microsoft.Samples.SerialTest
 		                if (oscilo_em_tela == true)
 		                {
 		                    float_value = ((float)((work_buffer[mouse_x * 32 + 9] * 256) + work_buffer[mouse_x * 32 + 8]));
-		                    if (float_value > 32768)
+		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_corrente; 
 		                }
@@ -858,7 +858,7 @@ namespace Microsoft.Samples.SerialTest
 		                if (oscilo_em_tela == true)
 		                {
 		                    float_value = ((float)((work_buffer[mouse_x * 32 + 11] * 256) + work_buffer[mouse_x * 32 + 10]));
-		                    if (float_value > 32768)
+		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_corrente; 
 		                }
@@ -873,7 +873,7 @@ namespace Microsoft.Samples.SerialTest
 		                if (oscilo_em_tela == true)
 		                {
 		                    float_value = ((float)((work_buffer[mouse_x * 32 + 13] * 256) + work_buffer[mouse_x * 32 + 12]));
-		                    if (float_value > 32768)
+		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_corrente; 
 		                }
@@ -888,7 +888,7 @@ namespace Microsoft.Samples.SerialTest
 		                if (oscilo_em_tela == true)
 		                {
 		                    float_value = ((float)((work_buffer[mouse_x * 32 + 15] * 256) + work_buffer[mouse_x * 32 + 14]));
-		                    if (float_value > 32768)
+		                    if (float_value > 32767)
 		                        float_value = -(65536-float_value);
 		                    float_value *= coeficiente_tensao;
 		                }
@@ -903,7 +903,7 @@ namespace Microsoft.Samples.SerialTest
 		                if (oscilo_em_tela == true)
 		                {
 		                    float_value = ((float)((work_buffer[mouse_x * 32 + 17] * 256) + work_buffer[mouse_x * 32 + 16]));
-		                    if (float_value > 32768)
+		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_tensao;
 		                }
@@ -918,7 +918,7 @@ namespace Microsoft.Samples.SerialTest
 		                if (oscilo_em_tela == true)
 		                {
 		                    float_value = ((float)((work_buffer[mouse_x * 32 + 19] * 256) + work_buffer[mouse_x * 32 + 18]));
-		                    if (float_value > 32768)
+		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_tensao;                    
 		                }

@@ -729,7 +729,7 @@ namespace Microsoft.Samples.SerialTest
             if (cdl.ShowDialog() == DialogResult.OK)
             {
                 // Abre o arquivo
-                FileStream stream = new FileStream(cdl.FileName, FileMode.Open, FileAccess.ReadWrite);
+                FileStream stream = new FileStream(cdl.FileName, FileMode.Open, FileAccess.Read);
                 // File layout: 4 type/version bytes (stored in tipo_versao[3..6]), then 97 bytes
                 // of programacao_reg. A shorter file makes ReadByte throw EndOfStreamException,
                 // which nothing here catches.
@@ -778,8 +778,7 @@ namespace Microsoft.Samples.SerialTest
 
         private void gravar_arquivo_config_void()
         {
-            // This writes to textBox1, whereas the end of the method resets textBox11.
-            textBox1.Text = "Gravando Arquivo";
+            textBox11.Text = "Gravando Arquivo";
             //Instancia o controle de dialogo
             SaveFileDialog cdl = new SaveFileDialog();
             cdl.InitialDirectory = @"c:\Calvano\URP1439TU\Config";
@@ -855,7 +854,7 @@ namespace Microsoft.Samples.SerialTest
             if (cdl.ShowDialog() == DialogResult.OK)
             {
                 // Abre o arquivo
-                FileStream stream = new FileStream(cdl.FileName, FileMode.Open, FileAccess.ReadWrite);
+                FileStream stream = new FileStream(cdl.FileName, FileMode.Open, FileAccess.Read);
                 // .rpc layout: 4 type/version bytes, 30720 profile bytes, then 97 settings bytes,
                 // for 30821 bytes in all.
                 BinaryReader reader = new BinaryReader(stream);

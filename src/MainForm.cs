@@ -850,14 +850,10 @@ namespace Microsoft.Samples.SerialTest
 
               programacao_reg[ptr_buffer] = (byte)(temp_double);
 
-               // The fraction goes into the low byte in both branches, but the two branches scale
-               // it differently. For a fraction of at least one half, one step is added before
-               // truncation. For example, 5.75 gives 0.75*256 = 192, plus 1, so 193 is stored and
-               // 5 + 193/256 = 5.7539 is shown.
+               // The fraction goes into the low byte in both branches, truncated to whole 1/256
+               // steps. For example, 5.75 gives 0.75*256 = 192, so 5 + 192/256 = 5.75 is shown.
                if ((temp_double%1) >= 0.5) {
-                          // The step is added before the byte cast, so the cast truncates the sum,
-                          // not the raw fraction.
-                          programacao_reg[ptr_buffer+1] = (byte)(( temp_double%1) * 256 + 1);
+                          programacao_reg[ptr_buffer+1] = (byte)(( temp_double%1) * 256);
                                      // Rebuild the displayed number from the two stored bytes so
                                      // the screen matches what the register holds.
                                      temp_float = (float)(programacao_reg[ptr_buffer] + (float)programacao_reg[ptr_buffer+1]/256);
@@ -890,7 +886,7 @@ namespace Microsoft.Samples.SerialTest
              // it shows 12 for 12.7, not the typed text.
              temp_float = (float )temp_double;
                                convert_data_to_string1(temp_float);
-             programacao_reg[ptr_buffer+1] = (byte)(temp_double);
+             programacao_reg[ptr_buffer+1] = (byte)(temp_double % 256);
              // High byte is the value over 256, truncated. For example, 1000 gives 3 here. The low
              // byte above keeps the rest.
              programacao_reg[ptr_buffer] = (byte) (temp_double/256);

@@ -83,11 +83,11 @@ namespace Microsoft.Samples.SerialTest
             }
             catch (UnauthorizedAccessException)
             {
-                Thread.CurrentThread.Abort();
+                throw;
             }
             catch (IndexOutOfRangeException)
             {
-                Thread.CurrentThread.Abort();
+                throw;
             }
 
             packetRcvBuffer = new byte[MAX_PACKET_LENGTH];
@@ -304,6 +304,10 @@ namespace Microsoft.Samples.SerialTest
                         catch (System.TimeoutException)
                         {
                             _timedOut = true;    
+                            // a frame cut short by the timeout is dropped, so the next one starts the buffer
+                            start_receive = false;
+                            bytes_received = 0;
+                            end = start;
                         }
                         catch (UnauthorizedAccessException)
                         {

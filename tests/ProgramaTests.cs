@@ -15,7 +15,13 @@ namespace URP1439TU.Tests
         [Fact]
         public void Inicio_cria_as_pastas_os_arquivos_de_fabrica_e_o_grafico_vazio()
         {
-            using (Formulario f = new Formulario())
+            string pasta = Formulario.NovaPasta();
+            using (Formulario f = new Formulario(pasta))
+            {
+                File.Delete(f.Arquivo("Config\\URP1439TU_fabrica.rco"));     // sem a configuração, com uma amostra que ficou
+                File.Delete(f.Arquivo("Perfil\\perfil_2007_12_13.rpc"));
+            }
+            using (Formulario f = new Formulario(pasta))
             {
                 Assert.True(Directory.Exists(f.Arquivo("Config")));
                 Assert.True(Directory.Exists(f.Arquivo("Eventos")));
@@ -68,11 +74,14 @@ namespace URP1439TU.Tests
                 byte[] reg = f.Campo<byte[]>("programacao_reg");
                 Assert.Equal(new byte[] { 10, 0 }, new[] { reg[5], reg[6] });
                 Assert.Equal("800", Controle<MaskedTextBox>(f, "maskedTextBox_102").Text);
+                f02.Text = "440";                                      // 5,5 x RTC: meio passo exato
+                f.Evento("maskedTextBox_002_TypeValidationCompleted");
+                Assert.Equal(new byte[] { 5, 128 }, new[] { reg[5], reg[6] });
 
                 Controle<MaskedTextBox>(f, "maskedTextBox_102").Text = "1290";   // 16,1 x RTC: acima de 16
                 f.Evento("maskedTextBox_102_TypeValidationCompleted");
                 Assert.Equal("ERRO", f02.Text);
-                Assert.Equal(new byte[] { 10, 0 }, new[] { reg[5], reg[6] });
+                Assert.Equal(new byte[] { 5, 128 }, new[] { reg[5], reg[6] });
 
                 Controle<MaskedTextBox>(f, "maskedTextBox_014").Text = "abc";
                 f.Evento("maskedTextBox_014_TypeValidationCompleted");
@@ -172,7 +181,7 @@ namespace URP1439TU.Tests
                 Formulario.ResponderDialogo(f.Arquivo("Perfil\\perfil_2007_12_13.rpc"));
                 f.Evento("button_ler_arquivo_pc_Click");
                 byte[] registro = f.Campo<byte[]>("work_buffer");
-                long ms = (long)(new DateTime(2008, 3, 1, 10, 0, 0, 250) - new DateTime(1970, 1, 1)).TotalMilliseconds;
+                long ms = (long)(new DateTime(2008, 3, 1, 0, 0, 0, 250) - new DateTime(1970, 1, 1)).TotalMilliseconds;
                 for (int i = 0; i < 6; i++) registro[5 * 32 + i] = (byte)(ms >> (8 * i));
                 registro[5 * 32 + 6] = 128; registro[5 * 32 + 7] = 5;     // IA 5,5 x RTC 80 / 2
                 f.Definir("mouse_x", 4);
@@ -180,7 +189,7 @@ namespace URP1439TU.Tests
                 Assert.Equal("6", Controle<Label>(f, "label_coordenada_x").Text);
                 Assert.Equal("220", Controle<MaskedTextBox>(f, "maskedTextBox_IA").Text);
                 Assert.Equal("1 de Março de 2008", Controle<Label>(f, "label_dia").Text);
-                Assert.Equal("10:00:00.250", Controle<Label>(f, "label_hora").Text);
+                Assert.Equal("00:00:00.250", Controle<Label>(f, "label_hora").Text);
 
                 byte[] amostra = File.ReadAllBytes(f.Arquivo("Eventos\\inversao_fase_2008_01_08_mala.rev"));
                 Array.Copy(amostra, 4, f.Campo<byte[]>("eventos_buffer"), 0, 2048);

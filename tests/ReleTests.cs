@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Samples.SerialTest;
@@ -194,6 +196,36 @@ namespace URP1439TU.Tests
                 Assert.All(Enumerable.Range(1, 63), r => Assert.True(tempos[r] > tempos[r - 1]));
                 Assert.Equal('E', f.Campo<char>("grafico_view"));
                 Assert.Equal("0", f.Campo<Label>("label_y31").Text);
+            }
+        }
+
+        [Fact]
+        public void Quadro_cortado_pelo_tempo_esgotado_nao_estraga_a_resposta_seguinte()
+        {
+            Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB7 pty,raw,echo=0,link=/tmp/urp1439tu_linha") { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 100 && !File.Exists("/tmp/urp1439tu_linha"); i++) System.Threading.Thread.Sleep(50);
+                using (Serial_modbus modbus = new Serial_modbus("/dev/ttyUSB7", 300))
+                using (FileStream linha = new FileStream("/tmp/urp1439tu_linha", FileMode.Open))
+                {
+                    linha.Write(new byte[] { 0x01, 0x06 }, 0, 2);             // ruído: meio quadro
+                    linha.Flush();
+                    System.Threading.Thread.Sleep(1000);
+                    byte[] quadro = { 0x01, 0x06, 0x00, 0x42, 0x00, 0x03, 0, 0 };
+                    ushort crc = CRCGenerator.GenerateCRC(quadro, 0, 6, 0xFFFF);
+                    quadro[6] = (byte)(crc >> 8);
+                    quadro[7] = (byte)crc;
+                    linha.Write(quadro, 0, 8);
+                    linha.Flush();
+                    for (int i = 0; i < 40 && modbus.receiveBuffer[0] != 0xA5; i++) System.Threading.Thread.Sleep(50);
+                    Assert.Equal(0xA5, modbus.receiveBuffer[0]);
+                }
+            }
+            finally
+            {
+                Process.Start("kill", socat.Id.ToString()).WaitForExit();
+                socat.WaitForExit();
             }
         }
 
