@@ -17,11 +17,17 @@ namespace URP1439TU.Tests
         public Rele() : this("/dev/ttyUSB9", "") { }
 
         internal Rele(string porta, string argumentos)
+            : this(porta, "EXEC:\"mono " + Environment.GetEnvironmentVariable("URP1439TU_RELE") + (argumentos.Length > 0 ? " " + argumentos : "") + "\"", porta) { }
+
+        /// <summary>
+        /// A porta ligada pelo socat ao endereço dado; espera o link em <paramref name="espera"/>.
+        /// Com um segundo pseudoterminal, o teste escreve nele o que o relé mandaria.
+        /// </summary>
+        internal Rele(string porta, string outra_ponta, string espera)
         {
             Porta = porta;
-            string rele = Environment.GetEnvironmentVariable("URP1439TU_RELE");
-            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + porta + " EXEC:\"mono " + rele + (argumentos.Length > 0 ? " " + argumentos : "") + "\"") { UseShellExecute = false });
-            for (int i = 0; i < 100 && !File.Exists(porta); i++) Thread.Sleep(50);
+            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + porta + " " + outra_ponta) { UseShellExecute = false });
+            for (int i = 0; i < 100 && !File.Exists(espera); i++) Thread.Sleep(50);
             Thread.Sleep(500);
         }
 

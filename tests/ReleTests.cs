@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -202,30 +201,21 @@ namespace URP1439TU.Tests
         [Fact]
         public void Quadro_cortado_pelo_tempo_esgotado_nao_estraga_a_resposta_seguinte()
         {
-            Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB7 pty,raw,echo=0,link=/tmp/urp1439tu_linha") { UseShellExecute = false });
-            try
+            using (new Rele("/dev/ttyUSB7", "pty,raw,echo=0,link=/tmp/urp1439tu_linha", "/tmp/urp1439tu_linha"))
+            using (Serial_modbus modbus = new Serial_modbus("/dev/ttyUSB7", 300))
+            using (FileStream linha = new FileStream("/tmp/urp1439tu_linha", FileMode.Open))
             {
-                for (int i = 0; i < 100 && !File.Exists("/tmp/urp1439tu_linha"); i++) System.Threading.Thread.Sleep(50);
-                using (Serial_modbus modbus = new Serial_modbus("/dev/ttyUSB7", 300))
-                using (FileStream linha = new FileStream("/tmp/urp1439tu_linha", FileMode.Open))
-                {
-                    linha.Write(new byte[] { 0x01, 0x06 }, 0, 2);             // ruído: meio quadro
-                    linha.Flush();
-                    System.Threading.Thread.Sleep(1000);
-                    byte[] quadro = { 0x01, 0x06, 0x00, 0x42, 0x00, 0x03, 0, 0 };
-                    ushort crc = CRCGenerator.GenerateCRC(quadro, 0, 6, 0xFFFF);
-                    quadro[6] = (byte)(crc >> 8);
-                    quadro[7] = (byte)crc;
-                    linha.Write(quadro, 0, 8);
-                    linha.Flush();
-                    for (int i = 0; i < 40 && modbus.receiveBuffer[0] != 0xA5; i++) System.Threading.Thread.Sleep(50);
-                    Assert.Equal(0xA5, modbus.receiveBuffer[0]);
-                }
-            }
-            finally
-            {
-                Process.Start("kill", socat.Id.ToString()).WaitForExit();
-                socat.WaitForExit();
+                linha.Write(new byte[] { 0x01, 0x06 }, 0, 2);             // ruído: meio quadro
+                linha.Flush();
+                System.Threading.Thread.Sleep(1000);
+                byte[] quadro = { 0x01, 0x06, 0x00, 0x42, 0x00, 0x03, 0, 0 };
+                ushort crc = CRCGenerator.GenerateCRC(quadro, 0, 6, 0xFFFF);
+                quadro[6] = (byte)(crc >> 8);
+                quadro[7] = (byte)crc;
+                linha.Write(quadro, 0, 8);
+                linha.Flush();
+                for (int i = 0; i < 40 && modbus.receiveBuffer[0] != 0xA5; i++) System.Threading.Thread.Sleep(50);
+                Assert.Equal(0xA5, modbus.receiveBuffer[0]);
             }
         }
 
