@@ -36,19 +36,19 @@ namespace Microsoft.Samples.SerialTest
             // "off" sentinel, +2 the index into programacao_reg, +3 the data type and +4 the scale
             // code. Every case reads programacao_reg through slot +2, and the two-byte cases also
             // read the byte after it.
-            switch ((int)registro_atributo[indice_do_atributo + 3])
+            switch (registro_atributo[indice_do_atributo + 3])
             {
                 case 3://float
                     // Fixed-point value in two bytes: the first is the whole part and the second
                     // is 1/256 fractions. For example, bytes 2 and 128 give 2.5, which is then
                     // scaled by the multiplier chosen above.
-                    temp_float = temp_float * (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] / 256f);
+                    temp_float = temp_float * (programacao_reg[registro_atributo[indice_do_atributo + 2]] + programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] / 256f);
 
                     convert_data_to_string1(temp_float);
                     break;
 
                 case 4://vetor de valores 16 bits aceita off ou valor float
-                    temp_float = temp_float * (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] + programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1] / 256f);
+                    temp_float = temp_float * (programacao_reg[registro_atributo[indice_do_atributo + 2]] + programacao_reg[registro_atributo[indice_do_atributo + 2] + 1] / 256f);
 
                     // "off" is shown only when the scaled value exactly equals the sentinel in
                     // slot +1. The sentinel must therefore be stored in scaled units, and a float
@@ -63,12 +63,12 @@ namespace Microsoft.Samples.SerialTest
                 case 1://int
                     // Big-endian 16-bit integer, so bytes 0x01 and 0x2C give 1*256 + 44 = 300. The
                     // multiplier from slot +4 is not applied to integer types.
-                    temp_float = (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * 256) + programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1];
+                    temp_float = (programacao_reg[registro_atributo[indice_do_atributo + 2]] * 256) + programacao_reg[registro_atributo[indice_do_atributo + 2] + 1];
                     convert_data_to_string1(temp_float);
                     break;
                 case 2://vetor de valores 16 bits aceita off ou valor int
 
-                    temp_float = (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] * 256) + programacao_reg[(int)registro_atributo[indice_do_atributo + 2] + 1];
+                    temp_float = (programacao_reg[registro_atributo[indice_do_atributo + 2]] * 256) + programacao_reg[registro_atributo[indice_do_atributo + 2] + 1];
                     // Unlike case 4, the sentinel here is compared with the raw unscaled integer.
                     if (temp_float == registro_atributo[indice_do_atributo + 1])
                         tmp_string = "off";
@@ -76,7 +76,7 @@ namespace Microsoft.Samples.SerialTest
                         convert_data_to_string1(temp_float);
                     break;
                 case 8://byte tabela de valores sem funcção
-                    temp_float = programacao_reg[(int)registro_atributo[indice_do_atributo + 2]];
+                    temp_float = programacao_reg[registro_atributo[indice_do_atributo + 2]];
 
                     convert_data_to_string1(temp_float);
                     break;
@@ -86,7 +86,7 @@ namespace Microsoft.Samples.SerialTest
 
                     // Only comboBox_select is set here and tmp_string is left unchanged. The
                     // caller has to apply the byte as a combo index rather than read text.
-                    comboBox_select = programacao_reg[(int)registro_atributo[indice_do_atributo + 2]];
+                    comboBox_select = programacao_reg[registro_atributo[indice_do_atributo + 2]];
 
                     break;
                 // Type 5 produces no output, so tmp_string and comboBox_select keep their previous
@@ -97,7 +97,7 @@ namespace Microsoft.Samples.SerialTest
                 case 6:
                     // Each nibble of a BCD byte is one decimal digit, so 0x37 reads as 3*10 + 7 =
                     // 37. A nibble above 9 is not rejected and gives a value outside 0..99.
-                    temp_float = ((programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0xf0) >> 4) * 10 + (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] & 0x0f);
+                    temp_float = ((programacao_reg[registro_atributo[indice_do_atributo + 2]] & 0xf0) >> 4) * 10 + (programacao_reg[registro_atributo[indice_do_atributo + 2]] & 0x0f);
 
                     convert_data_to_string1(temp_float);
                     break;
@@ -107,7 +107,7 @@ namespace Microsoft.Samples.SerialTest
                     // The byte is an index into a fixed list of baud rates, with the text in
                     // thousands (4 gives "9.60"). A byte above 10 matches no case and leaves
                     // tmp_string unchanged.
-                    switch (programacao_reg[(int)registro_atributo[indice_do_atributo + 2]])
+                    switch (programacao_reg[registro_atributo[indice_do_atributo + 2]])
                     {
                         //tabela baudrate fixa
                         case 0:
@@ -433,7 +433,7 @@ namespace Microsoft.Samples.SerialTest
             // SelectedIndex is -1 when nothing is selected. That is never stored, but it is still
             // copied to the paired box.
             if (comboBox_003.SelectedIndex != -1)
-                programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_003.SelectedIndex;
+                programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_003.SelectedIndex;
             // Setting the partner raises its own SelectedIndexChanged, which sets this box back to
             // the same index. WinForms does not raise the event again when the index is unchanged,
             // so the pair does not loop.
@@ -447,7 +447,7 @@ namespace Microsoft.Samples.SerialTest
             // handler.
             int i = 45;
             if (comboBox_009.SelectedIndex != -1)
-                programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_009.SelectedIndex;
+                programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_009.SelectedIndex;
             comboBox_109.SelectedIndex = comboBox_009.SelectedIndex;
         }
 
@@ -456,7 +456,7 @@ namespace Microsoft.Samples.SerialTest
         {
             int i = 15;
             if (comboBox_103.SelectedIndex != -1)
-                programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_103.SelectedIndex;
+                programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_103.SelectedIndex;
             comboBox_003.SelectedIndex = comboBox_103.SelectedIndex;
         }
 
@@ -465,7 +465,7 @@ namespace Microsoft.Samples.SerialTest
         {
             int i = 45;
             if (comboBox_109.SelectedIndex != -1)
-                programacao_reg[(int)registro_atributo[i + 2]] = (byte)comboBox_109.SelectedIndex;
+                programacao_reg[registro_atributo[i + 2]] = (byte)comboBox_109.SelectedIndex;
             comboBox_009.SelectedIndex = comboBox_109.SelectedIndex;
         }
 
@@ -487,7 +487,7 @@ namespace Microsoft.Samples.SerialTest
 
             if (checkBox_021.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 // Setting the partner raises its handler, which sets this box to the same state.
                 // Since the state is already equal, no further change event fires.
                 checkBox_121.CheckState = CheckState.Checked;
@@ -499,7 +499,7 @@ namespace Microsoft.Samples.SerialTest
                 // takes the Checked branch.
                 if (checkBox_024.CheckState == CheckState.Unchecked)
                 {
-                    programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                    programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                     checkBox_121.CheckState = CheckState.Unchecked;
                 }
                 else
@@ -515,14 +515,14 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 105;//RF_RECLOSER_LEVEL o sistema tem que estar em reseter level
             if (checkBox_121.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_021.CheckState = CheckState.Checked;
             }
             else
             {
                 if (checkBox_024.CheckState == CheckState.Unchecked)
                 {
-                    programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                    programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                     checkBox_021.CheckState = CheckState.Unchecked;
                 }
                 else
@@ -537,12 +537,12 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 110;//RF_LEVEL_II
             if (checkBox_022.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_122.CheckState = CheckState.Checked;
             }
             else
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                 checkBox_122.CheckState = CheckState.Unchecked;
 
             }
@@ -553,12 +553,12 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 110;//RF_LEVEL_II
             if (checkBox_122.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_022.CheckState = CheckState.Checked;
             }
             else
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                 checkBox_022.CheckState = CheckState.Unchecked;
 
             }
@@ -569,12 +569,12 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 115;//RF_LEVEL_III
             if (checkBox_023.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_123.CheckState = CheckState.Checked;
             }
             else
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                 checkBox_123.CheckState = CheckState.Unchecked;
 
             }
@@ -585,12 +585,12 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 115;//RF_LEVEL_III
             if (checkBox_123.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_023.CheckState = CheckState.Checked;
             }
             else
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                 checkBox_023.CheckState = CheckState.Unchecked;
 
             }
@@ -603,14 +603,14 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 120;//RF_ENABLE_COUNTER
             if (checkBox_024.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_124.CheckState = CheckState.Checked;
 
                 // indice_do_atributo is reassigned here. Setting checkBox_021/121 below raises
                 // their handlers, which also write indice_do_atributo. Any code after this point
                 // sees 105, not 120.
                 indice_do_atributo = 105;//RF_RECLOSER_LEVEL o sistema tem que estar em reseter level
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_021.CheckState = CheckState.Checked;
                 checkBox_121.CheckState = CheckState.Checked;
             }
@@ -618,7 +618,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 // Clearing the counter leaves the recloser level set. The user can clear it
                 // afterwards, because checkBox_024 is now unchecked.
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                 checkBox_124.CheckState = CheckState.Unchecked;
 
             }
@@ -630,17 +630,17 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 120;//RF_ENABLE_COUNTER
             if (checkBox_124.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_024.CheckState = CheckState.Checked;
 
                 indice_do_atributo = 105;//RF_RECLOSER_LEVEL o sistema tem que estar em reseter level
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_021.CheckState = CheckState.Checked;
                 checkBox_121.CheckState = CheckState.Checked;
             }
             else
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                 checkBox_024.CheckState = CheckState.Unchecked;
 
             }
@@ -653,12 +653,12 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 140;//RF_OPTION_GROUND_INST
             if (checkBox_028.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_128.CheckState = CheckState.Checked;
             }
             else
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                 checkBox_128.CheckState = CheckState.Unchecked;
 
             }
@@ -669,12 +669,12 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 140;//RF_OPTION_GROUND_INST
             if (checkBox_128.CheckState == CheckState.Checked)
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 1;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 1;
                 checkBox_028.CheckState = CheckState.Checked;
             }
             else
             {
-                programacao_reg[(int)registro_atributo[indice_do_atributo + 2]] = 0;
+                programacao_reg[registro_atributo[indice_do_atributo + 2]] = 0;
                 checkBox_028.CheckState = CheckState.Unchecked;
 
             }
@@ -859,18 +859,18 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-            switch ((int)medidas_atributo[indice_do_atributo + 3])
+            switch (medidas_atributo[indice_do_atributo + 3])
             {
                 case 3://float
                     // Whole byte plus a fraction of the next byte over 256, then scaled, so bytes
                     // 10 and 64 with no scaling give 10.25.
-                    temp_float = temp_float * (medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] / 256f);
+                    temp_float = temp_float * (medidas_reg[medidas_atributo[indice_do_atributo + 2]] + medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] / 256f);
 
                     convert_data_to_string1(temp_float);
                     break;
 
                 case 1://int
-                    temp_float = (medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] * 256) + medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1];
+                    temp_float = (medidas_reg[medidas_atributo[indice_do_atributo + 2]] * 256) + medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1];
                     convert_data_to_string1(temp_float);
                     break;
             }

@@ -341,7 +341,7 @@ namespace Microsoft.Samples.SerialTest
             aux_data[1] = command;
             aux_data[2] = address_msb;
             aux_data[3] = address_lsb;
-            aux_data[4] = (byte)(0);
+            aux_data[4] = 0;
             aux_data[5] = 40;
             modbus.SendReturnData(command, 6, aux_data); //envia
         }
@@ -376,13 +376,13 @@ namespace Microsoft.Samples.SerialTest
             // settings must therefore have been read before this, and update_prog makes sure of
             // that.
             temp_point = 03;
-            temp_float = (float)programacao_reg[temp_point++] * 256
-                       + (float)programacao_reg[temp_point++];
+            temp_float = programacao_reg[temp_point++] * 256
+                       + programacao_reg[temp_point++];
             rtc_float = temp_float;
 
             temp_point = 29;
-            temp_float = (float)programacao_reg[temp_point++] * 256
-                       + (float)programacao_reg[temp_point++];
+            temp_float = programacao_reg[temp_point++] * 256
+                       + programacao_reg[temp_point++];
             rtp_float = temp_float;
 
             indice_do_atributo = 00;
@@ -404,9 +404,9 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 125;
             // medidas_atributo[i + 2] holds the byte offset of the value inside medidas_reg. The
             // value at that offset is read high byte first.
-            indice_do_atributo = (int)medidas_atributo[indice_do_atributo + 2];
-            temp_float = (float)(medidas_reg[indice_do_atributo] * 256)
-                        + (float)medidas_reg[indice_do_atributo + 1];
+            indice_do_atributo = medidas_atributo[indice_do_atributo + 2];
+            temp_float = medidas_reg[indice_do_atributo] * 256
+                        + medidas_reg[indice_do_atributo + 1];
             // The register is treated as signed 16-bit, e.g. 0xC000 = 49152 becomes −16384, which
             // then divides to −1.0.
             if (temp_float > 32767)
@@ -417,9 +417,9 @@ namespace Microsoft.Samples.SerialTest
             textBox_reg153.Text = tmp_string;
                     
             indice_do_atributo = 130;
-            indice_do_atributo = (int)medidas_atributo[indice_do_atributo + 2];
-            temp_float = (float)(medidas_reg[indice_do_atributo] * 256)
-                        + (float)medidas_reg[indice_do_atributo + 1];
+            indice_do_atributo = medidas_atributo[indice_do_atributo + 2];
+            temp_float = medidas_reg[indice_do_atributo] * 256
+                        + medidas_reg[indice_do_atributo + 1];
             if (temp_float > 32767)
                 temp_float = -(65536.0f - temp_float);
             temp_float /= 16384;// Valor unitário vezes a fregüencia de amostragem - todas medidas quadraticas dividem pela frequencia de amostragem para gerar uma versão fasorial;            
@@ -427,9 +427,9 @@ namespace Microsoft.Samples.SerialTest
             textBox_reg154.Text = tmp_string;
                     
             indice_do_atributo = 135;
-            indice_do_atributo = (int)medidas_atributo[indice_do_atributo + 2];
-            temp_float = (float)(medidas_reg[indice_do_atributo] * 256)
-                        + (float)medidas_reg[indice_do_atributo + 1];
+            indice_do_atributo = medidas_atributo[indice_do_atributo + 2];
+            temp_float = medidas_reg[indice_do_atributo] * 256
+                        + medidas_reg[indice_do_atributo + 1];
             if (temp_float > 32767)
                 temp_float = -(65536.0f - temp_float);
             temp_float /= 16384;// Valor unitário vezes a fregüencia de amostragem - todas medidas quadraticas dividem pela frequencia de amostragem para gerar uma versão fasorial;            
@@ -476,199 +476,199 @@ namespace Microsoft.Samples.SerialTest
             indice_do_atributo = 50;
             // The offset found from medidas_atributo points at the high byte, and the +1 reads the
             // low byte. Each lamp shows a single bit, and a set bit lights it.
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x02) == 0x02)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x02) == 0x02)
                 button_coil1.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil1.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x04) == 0x04)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x04) == 0x04)
                 button_coil2.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil2.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x08) == 0x08)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x08) == 0x08)
                 button_coil3.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil3.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x10) == 0x10)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x10) == 0x10)
                 button_coil4.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil4.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x20) == 0x20)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x20) == 0x20)
                 button_coil5.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil5.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x40) == 0x40)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x40) == 0x40)
                 button_coil6.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil6.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x80) == 0x80)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x80) == 0x80)
                 button_coil7.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil7.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02)
                 button_coil9.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil9.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04)
                 button_coil10.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil10.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08)
                 button_coil11.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil11.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x10) == 0x10)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x10) == 0x10)
                 button_coil12.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil12.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
             
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x20) == 0x20)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x20) == 0x20)
                 button_coil13.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil13.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x40) == 0x40)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x40) == 0x40)
                 button_coil14.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil14.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x80) == 0x80)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x80) == 0x80)
                 button_coil15.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil15.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
             indice_do_atributo = 55;
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x08) == 0x08)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x08) == 0x08)
                 button_coil19.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil19.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x10) == 0x10)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x10) == 0x10)
                 button_coil20.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil20.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x20) == 0x20)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x20) == 0x20)
                 button_coil21.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil21.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x40) == 0x40)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x40) == 0x40)
                 button_coil22.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil22.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x80) == 0x80)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x80) == 0x80)
                 button_coil23.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil23.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01)
                 button_coil24.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil24.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
             // Lamps 27 and 28 are inverted: a set bit shows white and a clear bit shows red.
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08)
                 button_coil27.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
             else
                 button_coil27.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x10) == 0x10)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x10) == 0x10)
                 button_coil28.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
             else
                 button_coil28.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x20) == 0x20)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x20) == 0x20)
                 button_coil29.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil29.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x40) == 0x40)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x40) == 0x40)
                 button_coil30.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil30.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x80) == 0x80)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x80) == 0x80)
                 button_coil31.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil31.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
                     
             indice_do_atributo = 60;
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x01) == 0x01)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x01) == 0x01)
                 button_coil32.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil32.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x02) == 0x02)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x02) == 0x02)
                 button_coil33.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil33.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x04) == 0x04)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x04) == 0x04)
                 button_coil34.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil34.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x08) == 0x08)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x08) == 0x08)
                 button_coil35.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil35.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x20) == 0x20)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x20) == 0x20)
                 button_coil37.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil37.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x40) == 0x40)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x40) == 0x40)
                 button_coil38.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil38.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
             // This lamp lights green, not red.
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2] + 1] & 0x80) == 0x80)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2] + 1] & 0x80) == 0x80)
                 button_coil39.Image = SerialURP1439TU.Properties.Resources.quadrado_verde;
             else
                 button_coil39.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x01) == 0x01)
                 button_coil40.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil40.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x02) == 0x02)
                 button_coil41.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
             else
                 button_coil41.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
             // Bit 0x04 of this byte drives three displays together. 42F is inverted, 42A is green
             // when the bit is set, and the label below reads "open" when the bit is set.
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04)
                 button_coil42F.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
             else
                 button_coil42F.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho;
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04)
                 button_coil42A.Image = SerialURP1439TU.Properties.Resources.quadrado_verde;
             else
                 button_coil42A.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;
 
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04)  //inicio diagrama unifilar
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x04) == 0x04)  //inicio diagrama unifilar
                 label_aberto_fechado.Text = "DISJUNTOR ABERTO";
             else
                 label_aberto_fechado.Text = "DISJUNTOR FECHADO";
 
-            if ((medidas_reg[(int)medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08)
+            if ((medidas_reg[medidas_atributo[indice_do_atributo + 2]] & 0x08) == 0x08)
                 button_coil43.Image = SerialURP1439TU.Properties.Resources.quadrado_vermelho; 
             else
                 button_coil43.Image = SerialURP1439TU.Properties.Resources.quadrado_branco;  // fim diagrama unifilar
@@ -720,7 +720,7 @@ namespace Microsoft.Samples.SerialTest
             aux_data[1] = command;
             aux_data[2] = address_msb;
             aux_data[3] = address_lsb;
-            aux_data[4] = (byte)(0);
+            aux_data[4] = 0;
             // 2 registers are read from address 136. The reply fills tipo_versao with 7 bytes.
             aux_data[5] = 2;
             modbus.SendReturnData(command, 6, aux_data); //envia        
@@ -830,7 +830,7 @@ namespace Microsoft.Samples.SerialTest
             aux_data[1] = command;
             aux_data[2] = address_msb;
             aux_data[3] = address_lsb;
-            aux_data[4] = (byte)(0);
+            aux_data[4] = 0;
             aux_data[5] = 47;
             modbus.SendReturnData(command, 6, aux_data); //envia
         }

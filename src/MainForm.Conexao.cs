@@ -156,7 +156,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     rele_address = (byte)Convert.ToInt16(maskedTextBox_endereco_rede.Text);
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTextBox_endereco_rede.Text = "ERRO";
             }
@@ -179,7 +179,7 @@ namespace Microsoft.Samples.SerialTest
                     timerMain.Interval = timer_ciclico;
                 }
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTextBox_tempo_retransmissao.Text = "ERRO";
             }
@@ -198,7 +198,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     tentativas_prog = Convert.ToInt16(maskedTextBox_tentativas.Text); 
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTextBox_tentativas.Text = "ERRO";
             }
@@ -230,7 +230,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 // Non-numeric text takes the same error path as an out-of-range value.
                 maskedTeextBox_001_101_erro();
@@ -253,7 +253,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_001_101_erro();
             }
@@ -272,7 +272,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_002_102_erro();
             }
@@ -290,7 +290,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_002_102_erro();
             }
@@ -309,7 +309,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_003_103_erro();
             }
@@ -327,7 +327,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_003_103_erro();
             }
@@ -346,7 +346,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_004_104_erro();
             }
@@ -364,7 +364,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_004_104_erro();
             }
@@ -383,7 +383,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_005_105_erro();
             }
@@ -401,7 +401,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_005_105_erro();
             }
@@ -420,7 +420,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_006_106_erro();
             }
@@ -438,7 +438,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_006_106_erro();
             }
@@ -457,7 +457,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_007_107_erro();
             }
@@ -475,7 +475,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_007_107_erro();
             }
@@ -494,7 +494,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_008_108_erro();
             }
@@ -512,7 +512,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_008_108_erro();
             }
@@ -531,7 +531,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_009_109_erro();
             }
@@ -549,7 +549,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_009_109_erro();
             }
@@ -568,7 +568,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_010_110_erro();
             }
@@ -586,7 +586,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_010_110_erro();
             }
@@ -605,7 +605,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_011_111_erro();
             }
@@ -623,7 +623,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_011_111_erro();
             }
@@ -642,7 +642,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_012_112_erro();
             }
@@ -660,7 +660,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_012_112_erro();
             }
@@ -679,7 +679,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_013_113_erro();
             }
@@ -697,7 +697,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_013_113_erro();
             }
@@ -716,7 +716,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_014_114_erro();
             }
@@ -734,7 +734,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_014_114_erro();
             }
@@ -753,7 +753,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_015_115_erro();
             }
@@ -771,7 +771,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_015_115_erro();
             }
@@ -790,7 +790,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_016_116_erro();
             }
@@ -808,7 +808,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_016_116_erro();
             }
@@ -827,7 +827,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_017_117_erro();
             }
@@ -845,7 +845,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_017_117_erro();
             }
@@ -864,7 +864,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_018_118_erro();
             }
@@ -882,7 +882,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_018_118_erro();
             }
@@ -901,7 +901,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_019_119_erro();
             }
@@ -919,7 +919,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_019_119_erro();
             }
@@ -938,7 +938,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_020_120_erro();
             }
@@ -956,7 +956,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_020_120_erro();
             }
@@ -975,7 +975,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_021_121_erro();
             }
@@ -993,7 +993,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_021_121_erro();
             }
@@ -1013,7 +1013,7 @@ namespace Microsoft.Samples.SerialTest
                 else
                     normaliza_programacao_reg();
             }
-            catch (FormatException FormatExc)
+            catch (FormatException)
             {
                 maskedTeextBox_022_122_erro();
             }

@@ -37,7 +37,7 @@ namespace Microsoft.Samples.SerialTest
 	            tmp_data[4] = 0x00;
 			tmp_data[5] = 0x00;
 
-			modbus.SendReturnData(header, (byte)0x06, tmp_data);
+			modbus.SendReturnData(header, 0x06, tmp_data);
 	  	}
 		
 		void forca_coil47()
@@ -62,7 +62,7 @@ namespace Microsoft.Samples.SerialTest
 	            tmp_data[4] = 0x00;
 			tmp_data[5] = 0x00;
 
-			modbus.SendReturnData(header, (byte)0x06, tmp_data);
+			modbus.SendReturnData(header, 0x06, tmp_data);
 	  	}
 
 		void forca_coil48()
@@ -87,7 +87,7 @@ namespace Microsoft.Samples.SerialTest
 	            tmp_data[4] = 0x00;
 			tmp_data[5] = 0x00;
 
-			modbus.SendReturnData(header, (byte)0x06, tmp_data);
+			modbus.SendReturnData(header, 0x06, tmp_data);
 	  	}
 
 		void forca_coil49()
@@ -112,7 +112,7 @@ namespace Microsoft.Samples.SerialTest
 	            tmp_data[4] = 0x00;
 			tmp_data[5] = 0x00;
 
-			modbus.SendReturnData(header, (byte)0x06, tmp_data);
+			modbus.SendReturnData(header, 0x06, tmp_data);
 	  	}
 
 		void forca_coil50()
@@ -137,7 +137,7 @@ namespace Microsoft.Samples.SerialTest
 	            tmp_data[4] = 0x00;
 			tmp_data[5] = 0x00;
 
-			modbus.SendReturnData(header, (byte)0x06, tmp_data);
+			modbus.SendReturnData(header, 0x06, tmp_data);
 	  	}
 		
 		/// <summary>
@@ -283,16 +283,16 @@ namespace Microsoft.Samples.SerialTest
 		    // second 5.
 		    tmp1 = time_lo / 60;
 		    buffer_rel[4] = (byte)tmp1;
-		    tmp2 = (ushort)(time_lo - (buffer_rel[4] * 60));
+		    tmp2 = time_lo - (buffer_rel[4] * 60);
 		    buffer_rel[5] = (byte)tmp2;
 		    // For example 473 ms gives digits 4, 7 and 3 in buffer_rel[6], [7] and [8].
-		    tmp3 = (ushort)(time_ms / 100);
+		    tmp3 = time_ms / 100;
 		    buffer_rel[6] = (byte)tmp3;
-		    time_ms = (ushort)(time_ms - (tmp3 * 100));
-		    tmp3 = (ushort)(time_ms / 10);
+		    time_ms = time_ms - (tmp3 * 100);
+		    tmp3 = time_ms / 10;
 		    buffer_rel[7] = (byte)tmp3;
-		    time_ms = (ushort)(time_ms - (tmp3 * 10));
-		    tmp3 = (ushort)time_ms;
+		    time_ms = time_ms - (tmp3 * 10);
+		    tmp3 = time_ms;
 		    buffer_rel[8] = (byte)tmp3;
 		}	
 		
@@ -782,7 +782,7 @@ namespace Microsoft.Samples.SerialTest
 		                    {
 		                        // Power-factor profile values are signed 16-bit numbers scaled by
 		                        // 16384, so 16384 reads 1.0 and 49152 reads -1.0.
-		                        float_value = ((float)((perfil_buffer[mouse_x * 32 + 23] * 256 + perfil_buffer[mouse_x * 32 + 22])));
+		                        float_value = perfil_buffer[mouse_x * 32 + 23] * 256 + perfil_buffer[mouse_x * 32 + 22];
 		                        if (float_value > 32767)
 		                            float_value = -(65536 - float_value);
 		                        float_value /= 16384;
@@ -792,7 +792,7 @@ namespace Microsoft.Samples.SerialTest
 		                        // Profile and event values are 8.8 fixed point: byte 7 whole part,
 		                        // byte 6 fraction. Currents are then scaled by rtc_float and
 		                        // halved, voltages further down by rtp_float and doubled.
-		                        float_value = ((float)((work_buffer[mouse_x * 32 + 7]) + (float)((work_buffer[mouse_x * 32 + 6]) / 256.0)));
+		                        float_value = work_buffer[mouse_x * 32 + 7] + (float)(work_buffer[mouse_x * 32 + 6] / 256.0);
 		                        float_value *= rtc_float; 
 		                        float_value /= 2;                                                
 		                    }
@@ -802,7 +802,7 @@ namespace Microsoft.Samples.SerialTest
 		                    // Waveform samples are signed 16-bit values, little-endian, scaled by
 		                    // coeficiente_corrente for currents and coeficiente_tensao for
 		                    // voltages.
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 7] * 256) + work_buffer[mouse_x * 32 + 6]));
+		                    float_value = work_buffer[mouse_x * 32 + 7] * 256 + work_buffer[mouse_x * 32 + 6];
 		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
                             // On relay versions up to 2.11 the IA sample still carries an offset,
@@ -818,21 +818,21 @@ namespace Microsoft.Samples.SerialTest
 		                {
 		                    if ((perfil_em_tela == true) && (perfil_tipo == 'C'))
 		                    {
-		                        float_value = ((float)(perfil_buffer[mouse_x * 32 + 25] * 256 + perfil_buffer[mouse_x * 32 + 24]));
+		                        float_value = perfil_buffer[mouse_x * 32 + 25] * 256 + perfil_buffer[mouse_x * 32 + 24];
 		                        if (float_value > 32767)
 		                            float_value = -(65536 - float_value);
 		                        float_value /= 16384;
 		                    }
 		                    else
 		                    {
-		                        float_value = ((float)((work_buffer[mouse_x * 32 + 9]) + (float)((work_buffer[mouse_x * 32 + 8]) / 256.0)));
+		                        float_value = work_buffer[mouse_x * 32 + 9] + (float)(work_buffer[mouse_x * 32 + 8] / 256.0);
 		                        float_value *= rtc_float; 
 		                        float_value /= 2;                                                
 		                    }
 		                }
 		                if (oscilo_em_tela == true)
 		                {
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 9] * 256) + work_buffer[mouse_x * 32 + 8]));
+		                    float_value = work_buffer[mouse_x * 32 + 9] * 256 + work_buffer[mouse_x * 32 + 8];
 		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_corrente; 
@@ -843,21 +843,21 @@ namespace Microsoft.Samples.SerialTest
 		                {
 		                    if (((perfil_em_tela == true) && (perfil_tipo == 'C')))
 		                    {
-		                        float_value = ((float)((perfil_buffer[mouse_x * 32 + 27] * 256 + perfil_buffer[mouse_x * 32 + 26])));
+		                        float_value = perfil_buffer[mouse_x * 32 + 27] * 256 + perfil_buffer[mouse_x * 32 + 26];
 		                        if (float_value > 32767)
 		                            float_value = -(65536-float_value);
 		                        float_value /= 16384;
 		                    }
 		                    else
 		                    {
-		                        float_value = ((float)((work_buffer[mouse_x * 32 + 11]) + (float)((work_buffer[mouse_x * 32 + 10]) / 256.0)));
+		                        float_value = work_buffer[mouse_x * 32 + 11] + (float)(work_buffer[mouse_x * 32 + 10] / 256.0);
 		                        float_value *= rtc_float; 
 		                        float_value /= 2;                                                		                        
 		                    }
 		                }
 		                if (oscilo_em_tela == true)
 		                {
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 11] * 256) + work_buffer[mouse_x * 32 + 10]));
+		                    float_value = work_buffer[mouse_x * 32 + 11] * 256 + work_buffer[mouse_x * 32 + 10];
 		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_corrente; 
@@ -866,13 +866,13 @@ namespace Microsoft.Samples.SerialTest
 		                maskedTextBox_IC.Text = tmp_string;
 		                if ((perfil_em_tela == true) || (eventos_em_tela == true))
 		                {
-	                        float_value = ((float)((work_buffer[mouse_x * 32 + 13]) + (float)((work_buffer[mouse_x * 32 + 12]) / 256.0)));
+	                        float_value = work_buffer[mouse_x * 32 + 13] + (float)(work_buffer[mouse_x * 32 + 12] / 256.0);
 	                        float_value *= rtc_float; 
 	                        float_value /= 2;                                                
 		                }
 		                if (oscilo_em_tela == true)
 		                {
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 13] * 256) + work_buffer[mouse_x * 32 + 12]));
+		                    float_value = work_buffer[mouse_x * 32 + 13] * 256 + work_buffer[mouse_x * 32 + 12];
 		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_corrente; 
@@ -881,13 +881,13 @@ namespace Microsoft.Samples.SerialTest
 		                maskedTextBox_ID.Text = tmp_string;
 		                if ((perfil_em_tela == true) || (eventos_em_tela == true))
 		                {
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 15]) + (float)((work_buffer[mouse_x * 32 + 14]) / 256.0)));
+		                    float_value = work_buffer[mouse_x * 32 + 15] + (float)(work_buffer[mouse_x * 32 + 14] / 256.0);
                             float_value *= rtp_float; 
                             float_value *= 2;                                                
 		                }
 		                if (oscilo_em_tela == true)
 		                {
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 15] * 256) + work_buffer[mouse_x * 32 + 14]));
+		                    float_value = work_buffer[mouse_x * 32 + 15] * 256 + work_buffer[mouse_x * 32 + 14];
 		                    if (float_value > 32767)
 		                        float_value = -(65536-float_value);
 		                    float_value *= coeficiente_tensao;
@@ -896,13 +896,13 @@ namespace Microsoft.Samples.SerialTest
 		                maskedTextBox_VA.Text = tmp_string;
 		                if ((perfil_em_tela == true) || (eventos_em_tela == true))
 		                {
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 17]) + (float)((work_buffer[mouse_x * 32 + 16]) / 256.0)));
+		                    float_value = work_buffer[mouse_x * 32 + 17] + (float)(work_buffer[mouse_x * 32 + 16] / 256.0);
 		                    float_value *= rtp_float; 
 		                    float_value *= 2;                                                
 		                }
 		                if (oscilo_em_tela == true)
 		                {
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 17] * 256) + work_buffer[mouse_x * 32 + 16]));
+		                    float_value = work_buffer[mouse_x * 32 + 17] * 256 + work_buffer[mouse_x * 32 + 16];
 		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_tensao;
@@ -911,13 +911,13 @@ namespace Microsoft.Samples.SerialTest
 		                maskedTextBox_VB.Text = tmp_string;
 		                if ((perfil_em_tela == true) || (eventos_em_tela == true))
 		                {
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 19]) + (float)((work_buffer[mouse_x * 32 + 18]) / 256.0)));
+		                    float_value = work_buffer[mouse_x * 32 + 19] + (float)(work_buffer[mouse_x * 32 + 18] / 256.0);
 		                    float_value *= rtp_float; 
 		                    float_value *= 2;                                                
 		                }
 		                if (oscilo_em_tela == true)
 		                {
-		                    float_value = ((float)((work_buffer[mouse_x * 32 + 19] * 256) + work_buffer[mouse_x * 32 + 18]));
+		                    float_value = work_buffer[mouse_x * 32 + 19] * 256 + work_buffer[mouse_x * 32 + 18];
 		                    if (float_value > 32767)
 		                        float_value = -(65536 - float_value);
 		                    float_value *= coeficiente_tensao;                    

@@ -34,11 +34,11 @@ namespace Microsoft.Samples.SerialTest {
                 else {
                     // CreateDirectory does nothing if a folder already exists, so this branch
                     // stays harmless if another instance made the folders in the meantime.
-                    System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(path);
-                    System.IO.DirectoryInfo di2 = System.IO.Directory.CreateDirectory(path_co);
-                    System.IO.DirectoryInfo di3 = System.IO.Directory.CreateDirectory(path_pc);
-                    System.IO.DirectoryInfo di4 = System.IO.Directory.CreateDirectory(path_os);
-                    System.IO.DirectoryInfo di5 = System.IO.Directory.CreateDirectory(path_ev);
+                    System.IO.Directory.CreateDirectory(path);
+                    System.IO.Directory.CreateDirectory(path_co);
+                    System.IO.Directory.CreateDirectory(path_pc);
+                    System.IO.Directory.CreateDirectory(path_os);
+                    System.IO.Directory.CreateDirectory(path_ev);
                     // Both branches end by writing the factory configuration, so it is rewritten
                     // on every start, not only on the first one.
                     criar_fabrica_cfg();    // caso não exista cria o diretório pois  nao existia, cria o arquivo de configuração 
@@ -104,8 +104,7 @@ namespace Microsoft.Samples.SerialTest {
             // The names are added in the order GetPortNames returns them, with no sorting, so
             // "last" below means last in that list.
             string[] ports = SerialPort.GetPortNames();
-            int portas = ports.Length;
-            for (i = 0; i < portas; i++) {
+            for (i = 0; i < ports.Length; i++) {
                     comboBox_seleciona_com.Items.AddRange(new object[] { ports[i] });
             }
             // With no ports found, ports.Length - 1 is -1, which clears the selection; Text is
@@ -644,7 +643,7 @@ namespace Microsoft.Samples.SerialTest {
             Array.Clear(perfil_buffer, 0, 30 * 1024);     // buffer em bytes
 
             // inicializa com o gráfico de perfil padrão com base no último set de parâmetros de configuração carregados
-            grafico_pc(perfil_buffer, (float)960, maior_corrente_float, maior_tensao_float, 'I');
+            grafico_pc(perfil_buffer, 960, maior_corrente_float, maior_tensao_float, 'I');
 
             // veifica se o arquivo de configuração do usuário está presente, indicando que o usuário efetuou a configuração de seu projeto
             // ou seja, em teoria a fábrica colocaria "removeria" o arquivo para que o usuário configurasse seu cliente.

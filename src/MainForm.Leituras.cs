@@ -486,9 +486,9 @@ namespace Microsoft.Samples.SerialTest
                     timerMain.Enabled = false;
                     OpenPort();
                 }
-                catch (System.IO.IOException ex) { this.Cursor = Cursors.Arrow; }
-                catch (System.ObjectDisposedException ex) { this.Cursor = Cursors.Arrow; }
-                catch (System.TimeoutException ex) { this.Cursor = Cursors.Arrow; }
+                catch (System.IO.IOException) { this.Cursor = Cursors.Arrow; }
+                catch (System.ObjectDisposedException) { this.Cursor = Cursors.Arrow; }
+                catch (System.TimeoutException) { this.Cursor = Cursors.Arrow; }
 
 
             }

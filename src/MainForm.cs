@@ -856,7 +856,7 @@ namespace Microsoft.Samples.SerialTest
                           programacao_reg[ptr_buffer+1] = (byte)(( temp_double%1) * 256);
                                      // Rebuild the displayed number from the two stored bytes so
                                      // the screen matches what the register holds.
-                                     temp_float = (float)(programacao_reg[ptr_buffer] + (float)programacao_reg[ptr_buffer+1]/256);
+                                     temp_float = programacao_reg[ptr_buffer] + (float)programacao_reg[ptr_buffer+1]/256;
                                      convert_data_to_string1(temp_float);
                 }
               else 
@@ -866,7 +866,7 @@ namespace Microsoft.Samples.SerialTest
                            // times 256 is 76.8, so 76 is stored and 2 + 76/256 = 2.296875 is
                            // shown.
                            programacao_reg[ptr_buffer+1] = (byte)(( temp_double%1) * 256 );
-                               temp_float = (float)(programacao_reg[ptr_buffer] + (float)programacao_reg[ptr_buffer+1]/256);
+                               temp_float = programacao_reg[ptr_buffer] + (float)programacao_reg[ptr_buffer+1]/256;
                                convert_data_to_string1(temp_float);
               }
 
@@ -910,7 +910,7 @@ namespace Microsoft.Samples.SerialTest
               // The division is done in double after widening the float divisor. A ratio of 0 with
               // a positive entry gives positive infinity, which fails any finite maximum and
               // raises the field error.
-              temp_double = temp_double / (double)temp_float;
+              temp_double = temp_double / temp_float;
          }
 
         /// <summary>

@@ -441,7 +441,7 @@ namespace Microsoft.Samples.SerialTest
             byte dataLength = 0x00;
             if ((type == 0x10) || (type == 0x06) || (type == 0xA5) || (type == 0x05)) dataLength = 0x06;
             if (type == 0x03) dataLength = (byte)(3 + buffer[startIndex + 2]);
-            if (type == 0x83) dataLength = (byte)3 ;
+            if (type == 0x83) dataLength = 3;
 
             byte[] DataBuffer = new byte[dataLength];
             ushort crc = 0x00;

@@ -52,7 +52,7 @@ namespace Microsoft.Samples.SerialTest
             }
         }
 
-        new public LCDPacketType PacketType
+        public LCDPacketType PacketType
         {
             get
             {
@@ -84,7 +84,7 @@ namespace Microsoft.Samples.SerialTest
             }
         }
 
-        new public ushort CRC
+        public ushort CRC
         {
             get
             {
