@@ -471,7 +471,7 @@ namespace Microsoft.Samples.SerialTest
 
 
 
-        private void comboBox_seciona_com_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_seleciona_com_SelectedIndexChanged(object sender, EventArgs e)
         {
 
             // This only remembers the chosen port name; the port is not opened here.

@@ -691,7 +691,7 @@ namespace Microsoft.Samples.SerialTest
 		
 		private void panelFunctionDiagram_MouseMove(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			int err_04_02 = 8;
+			int correcao_cursor = 8;
 			if(!lendo_perfil_oscilo_eventos)
 			{
 				try
@@ -704,7 +704,7 @@ namespace Microsoft.Samples.SerialTest
 	
 				if ((perfil_em_tela == true) || (oscilo_em_tela == true) || (eventos_em_tela == true))
 				{
-				    mouse_x -= err_04_02;
+				    mouse_x -= correcao_cursor;
 				}
 				// The 8 pixels are taken off in every case, and a further 8 when a chart is shown.
 				// Values below -1 are clamped to -1.

@@ -702,7 +702,7 @@ namespace Microsoft.Samples.SerialTest
         #endregion eventos
 
         #region programacao
-        private void button_ler_arquivo__config_icone_Click(object sender, System.EventArgs e)
+        private void button_ler_arquivo_config_icone_Click(object sender, System.EventArgs e)
         {
             ler_arquivo_config_void();
         }

@@ -471,7 +471,7 @@ namespace Microsoft.Samples.SerialTest
 
             if (crc != packet.CRC)
             {
-                Console.WriteLine("CRC ERROR!!!: Calculated CRC={0} Actual CRC={1}",  System.Convert.ToString(crc, LINE_LENGTH), packet.CRC);
+                Console.WriteLine("CRC ERROR!!!: Calculated CRC={0} Actual CRC={1}",  System.Convert.ToString(crc, 16), packet.CRC);
                 // discard modbus packet
                 receiveBuffer[0] = 0x5A; // 'Z'
                 return false;
