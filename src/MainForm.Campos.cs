@@ -118,11 +118,11 @@ namespace Microsoft.Samples.SerialTest
             0, 16, 25, 3, 3,  // F12 Seq. negativa 46 (A)
             0, 60, 27, 3, 0,  // F13 Tempo 46 (s)
             1, 4300, 29, 1, 0,  // F14 RTP
-            20, 80, 31, 3, 29,  // F15 Subtensão 27 (V)
+            20, 80, 31, 3, RTP_INDICE,  // F15 Subtensão 27 (V)
             0, 60, 33, 3, 0,  // F16 Tempo 27 (s)
-            20, 80, 35, 3, 29,  // F17 Sobretensão 59 (V)
+            20, 80, 35, 3, RTP_INDICE,  // F17 Sobretensão 59 (V)
             0, 60, 37, 3, 0,  // F18 Tempo 59 (s)
-            0, 80, 39, 3, 29,  // F19 Seq. de fase 47 (V)
+            0, 80, 39, 3, RTP_INDICE,  // F19 Seq. de fase 47 (V)
             0, 60, 41, 3, 0,  // F20 Tempo 47 (s)
             0, 1, 43, 5, 0,  // F21 Religamento 79
             0, 1, 45, 5, 0,  // F22 Religamento nível II
@@ -200,8 +200,8 @@ namespace Microsoft.Samples.SerialTest
         readonly int[] medidas_atributo = new int[] {
             0, 65535, 3, 3, 3,  // registro 128
             0, 65535, 5, 3, 3,  // registro 129
-            0, 65535, 7, 3, 29,  // registro 130
-            0, 65535, 9, 3, 29,  // registro 131
+            0, 65535, 7, 3, RTP_INDICE,  // registro 130
+            0, 65535, 9, 3, RTP_INDICE,  // registro 131
             0, 65535, 11, 1, 0,  // registro 132
             0, 65535, 13, 1, 0,  // registro 133
             0, 65535, 15, 1, 0,  // registro 134
@@ -234,9 +234,9 @@ namespace Microsoft.Samples.SerialTest
             0, 65535, 69, 3, 3,  // registro 161
             0, 65535, 71, 3, 3,  // registro 162
             0, 65535, 73, 3, 3,  // registro 163
-            0, 65535, 75, 3, 29,  // registro 164
-            0, 65535, 77, 3, 29,  // registro 165
-            0, 65535, 79, 3, 29,  // registro 166
+            0, 65535, 75, 3, RTP_INDICE,  // registro 164
+            0, 65535, 77, 3, RTP_INDICE,  // registro 165
+            0, 65535, 79, 3, RTP_INDICE,  // registro 166
             0, 65535, 81, 3, 0,  // registro 167
         };
 
@@ -322,7 +322,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 for (int b = 6; b < 20; b += 2)
                 {
-                    float valor = buffer[r * 32 + b + 1] + buffer[r * 32 + b] / 256f;
+                    float valor = buffer[r * QTY_BYTES_PONTO_PC + b + 1] + buffer[r * QTY_BYTES_PONTO_PC + b] / 256f;
                     if (b < 14 && valor > maior_corrente_float) maior_corrente_float = valor;
                     if (b >= 14 && valor > maior_tensao_float) maior_tensao_float = valor;
                 }
@@ -348,7 +348,7 @@ namespace Microsoft.Samples.SerialTest
             if (versao_float <= 2.11f)
             {
                 for (int r = 0; r < QUANTIDADE_PONTOS_OSCI; r++)
-                    soma += (short)(oscilo_buffer[r * 32 + 7] * 256 + oscilo_buffer[r * 32 + 6]);
+                    soma += (short)(oscilo_buffer[r * QTY_BYTES_PONTO_PC + 7] * 256 + oscilo_buffer[r * QTY_BYTES_PONTO_PC + 6]);
                 offset_ia = soma / QUANTIDADE_PONTOS_OSCI / 256;
             }
             maior_corrente_float = 1;
@@ -357,7 +357,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 for (int b = 6; b < 20; b += 2)
                 {
-                    float valor = (short)(oscilo_buffer[r * 32 + b + 1] * 256 + oscilo_buffer[r * 32 + b]);
+                    float valor = (short)(oscilo_buffer[r * QTY_BYTES_PONTO_PC + b + 1] * 256 + oscilo_buffer[r * QTY_BYTES_PONTO_PC + b]);
                     if (b == 6) valor -= offset_ia * 256;
                     valor = Math.Abs(valor);
                     if (b < 14 && valor > maior_corrente_float) maior_corrente_float = valor;
@@ -413,7 +413,7 @@ namespace Microsoft.Samples.SerialTest
             {
                 time_tic_dnp = 0;
                 for (int b = 5; b >= 0; b--)
-                    time_tic_dnp = (time_tic_dnp << 8) + perfil_buffer[r * 32 + b];
+                    time_tic_dnp = (time_tic_dnp << 8) + perfil_buffer[r * QTY_BYTES_PONTO_PC + b];
                 // mesma faixa que a leitura do cursor decodifica (2000 a 2068); fora dela, registro vazio
                 if ((time_tic_dnp / 1000) > 946684800 && (time_tic_dnp / 1000) < 3124224000)
                     TIME_DNP_PARA_BCD();
@@ -423,12 +423,12 @@ namespace Microsoft.Samples.SerialTest
                     buffer_rel[3], buffer_rel[4], buffer_rel[5], buffer_rel[6], buffer_rel[7], buffer_rel[8]);
                 for (int b = 6; b < 20; b += 2)
                 {
-                    convert_data_to_string1((perfil_buffer[r * 32 + b + 1] + perfil_buffer[r * 32 + b] / 256f) * (b < 14 ? rtc_float / 2 : rtp_float * 2));
+                    convert_data_to_string1((perfil_buffer[r * QTY_BYTES_PONTO_PC + b + 1] + perfil_buffer[r * QTY_BYTES_PONTO_PC + b] / 256f) * (b < 14 ? rtc_float / 2 : rtp_float * 2));
                     txt.Append("\t" + tmp_string);
                 }
                 for (int b = 22; b < 28; b += 2)
                 {
-                    convert_data_to_string1((short)(perfil_buffer[r * 32 + b + 1] * 256 + perfil_buffer[r * 32 + b]) / 16384f);
+                    convert_data_to_string1((short)(perfil_buffer[r * QTY_BYTES_PONTO_PC + b + 1] * 256 + perfil_buffer[r * QTY_BYTES_PONTO_PC + b]) / 16384f);
                     txt.Append("\t" + tmp_string);
                 }
                 txt.Append("\r\n");

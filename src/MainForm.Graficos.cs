@@ -411,8 +411,8 @@ namespace Microsoft.Samples.SerialTest
 		    // The records from indice onward move to the front and the ones before it are appended
 		    // after them. With indice 100, record 100 becomes record 0 and record 0 becomes record
 		    // 860.
-		    Array.Copy(work_buffer, (indice*32), perfil_buffer, 0, (960 - indice) * QTY_BYTES_PONTO_PC);
-		    Array.Copy(work_buffer, 0, perfil_buffer, ((960 - indice) * QTY_BYTES_PONTO_PC), (indice * 32));
+		    Array.Copy(work_buffer, (indice * QTY_BYTES_PONTO_PC), perfil_buffer, 0, (960 - indice) * QTY_BYTES_PONTO_PC);
+		    Array.Copy(work_buffer, 0, perfil_buffer, ((960 - indice) * QTY_BYTES_PONTO_PC), (indice * QTY_BYTES_PONTO_PC));
 		 }  
 		
 		
@@ -486,8 +486,8 @@ namespace Microsoft.Samples.SerialTest
 		    Array.Copy(eventos_buffer, work_buffer, 2048);
 		    // The block sizes here assume QTY_BYTES_PONTO_PC equals the 32-byte stride used to
 		    // find indice.
-		    Array.Copy(work_buffer, (indice*32), eventos_buffer, 0, (QUANTIDADE_PONTOS_EVENTOS - indice) * QTY_BYTES_PONTO_PC);
-		    Array.Copy(work_buffer, 0, eventos_buffer, ((QUANTIDADE_PONTOS_EVENTOS - indice) * QTY_BYTES_PONTO_PC), (indice * 32));
+		    Array.Copy(work_buffer, (indice * QTY_BYTES_PONTO_PC), eventos_buffer, 0, (QUANTIDADE_PONTOS_EVENTOS - indice) * QTY_BYTES_PONTO_PC);
+		    Array.Copy(work_buffer, 0, eventos_buffer, ((QUANTIDADE_PONTOS_EVENTOS - indice) * QTY_BYTES_PONTO_PC), (indice * QTY_BYTES_PONTO_PC));
 		} 
 		
 		/// <summary>

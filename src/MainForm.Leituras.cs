@@ -567,7 +567,7 @@ namespace Microsoft.Samples.SerialTest
             Array.Copy(modbus.receiveBuffer, 3, oscilo_buffer, (numero_da_leitura * 64), 64);
             // The bar counts in half-blocks: 384 = 192 blocks x 2, which is why the value below
             // steps by 2.
-            progressBar1.Maximum = 384;
+            progressBar1.Maximum = QUANTIDADE_PONTOS_OSCI;
 
             // Block 191 is the last one. Once it is stored, the link is closed before the waveform
             // is drawn.
@@ -577,7 +577,7 @@ namespace Microsoft.Samples.SerialTest
                 desconectar();
                 CloseConnection();
                 ler_maior_corrente_tensao_oscilo();
-                grafico_oscilo(oscilo_buffer, 384, maior_corrente_float, maior_tensao_float);
+                grafico_oscilo(oscilo_buffer, QUANTIDADE_PONTOS_OSCI, maior_corrente_float, maior_tensao_float);
                 button_ler_oscilografia.Text = "Ler oscilografia";
                 textBox11.Text = "Aguardando comando";
                 oscilo_text_default();
@@ -678,7 +678,7 @@ namespace Microsoft.Samples.SerialTest
                 // stands.
                 ordenar_eve();
                 ordenar_eve();
-                grafico_eventos(eventos_buffer, 64, 'I');
+                grafico_eventos(eventos_buffer, QUANTIDADE_PONTOS_EVENTOS, 'I');
                 desconectar();
                 CloseConnection();
                 button_ler_eventos.Text = "Ler eventos";
@@ -718,7 +718,7 @@ namespace Microsoft.Samples.SerialTest
             //Instancia o controle de dialogo
             OpenFileDialog cdl = new OpenFileDialog();
             // Files go under a fixed folder on drive C.
-            cdl.InitialDirectory = @"c:\Calvano\URP1439TU\Config";
+            cdl.InitialDirectory = path_co;
             //trava o salvamento para o mesmo arquivo
             cdl.ShowReadOnly = true;
             //tipo de arquivo rco
@@ -781,7 +781,7 @@ namespace Microsoft.Samples.SerialTest
             textBox11.Text = "Gravando Arquivo";
             //Instancia o controle de dialogo
             SaveFileDialog cdl = new SaveFileDialog();
-            cdl.InitialDirectory = @"c:\Calvano\URP1439TU\Config";
+            cdl.InitialDirectory = path_co;
             //tipo de arquivo rco
             cdl.Filter = "rco files (*.rco)|*.rco";
             //titulo e tipo de dialogo
@@ -846,7 +846,7 @@ namespace Microsoft.Samples.SerialTest
         {
             //Instancia o controle de dialogo
             OpenFileDialog cdl = new OpenFileDialog();
-            cdl.InitialDirectory = @"c:\Calvano\URP1439TU\Perfil";
+            cdl.InitialDirectory = path_pc;
             cdl.ShowReadOnly = true;
             cdl.Filter = "Arquivos de registro (*.rpc)|*.rpc";
             cdl.Title = "Ler arquivos de registro";
@@ -911,7 +911,7 @@ namespace Microsoft.Samples.SerialTest
         {
             //Instancia o controle de dialogo
             SaveFileDialog cdl = new SaveFileDialog();
-            cdl.InitialDirectory = @"c:\Calvano\URP1439TU\Perfil";
+            cdl.InitialDirectory = path_pc;
             // The filter also allows .txt. Because the last 4 characters are cut off, a name
             // ending in ".txt" gets this binary data, then the .hdr notes, and is then overwritten
             // by the text export.
