@@ -159,8 +159,8 @@ namespace Microsoft.Samples.SerialTest
                                 case 136: Array.Copy(modbus.receiveBuffer, tipo_versao, 7); update_tipo_versao(); break;
                                 // Profile, waveform and event reads take many requests in a row,
                                 // so the tick interval is halved for them, e.g. a 1000 ms cycle
-                                // becomes 500 ms. Line 119 restores the full interval on the first
-                                // tick after the block read ends.
+                                // becomes 500 ms. The start of this handler restores the full interval on the
+                                // first tick after the block read ends.
                                 case 256: response_perfil() ; timerMain.Interval = timer_ciclico / 2;  break;
                                 case 32768: response_oscilo(); timerMain.Interval = timer_ciclico / 2; break;
                                 case 49152: response_eventos(); timerMain.Interval = timer_ciclico / 2; break;

@@ -279,7 +279,7 @@ namespace Microsoft.Samples.SerialTest
 		    }
 
 		    // After the hour is removed at most 3599 seconds remain, so the low word alone holds
-		    // them. For example 3725 gives minute 62? No: within an hour, 725 gives minute 12 and
+		    // them. For example 725 seconds give minute 12 and
 		    // second 5.
 		    tmp1 = time_lo / 60;
 		    buffer_rel[4] = (byte)tmp1;

@@ -361,8 +361,8 @@ namespace Microsoft.Samples.SerialTest
             timerMain.Enabled = false;
             this.Cursor = Cursors.Arrow;
 
-            // 0x5A in the first receive byte appears to be a marker for the timer loop. The second
-            // byte holds the function code expected next.
+            // 0x5A in the first receive byte tells the timer loop to send the next request. The
+            // second byte holds the function code expected next.
             modbus.receiveBuffer[0] = 0x5A;
             modbus.receiveBuffer[1] = 0x03;
 
